@@ -1,0 +1,5 @@
+// Stand-in for the TrueParallax asset: parallaxScript only switches it on and off.
+using UnityEngine;
+
+public class TrueParallax : MonoBehaviour {
+}
