@@ -187,10 +187,10 @@ public class JuegoTests {
 	}
 
 	[Fact]
-	public void continuar_sin_partida_guardada_empieza_por_el_capitulo_I () {
-		Escena e = sesion();
+	public void continuar_desde_la_escena_0_empieza_el_capitulo_guardado () {
+		Escena e = sesion("capitulo=2\nescena=0");
 		e.continuar();
-		Assert.Equal("capítulo I", e.division.GetComponent<UILabel>().text);
+		Assert.Equal("capítulo II", e.division.GetComponent<UILabel>().text);
 		Assert.Equal(1, PlayerPrefs.GetInt("escena", -1));
 	}
 
