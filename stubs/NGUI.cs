@@ -4,7 +4,6 @@ using System;
 using UnityEngine;
 
 public class TweenAlpha : MonoBehaviour {
-	public float duration = 1;
 	public float value;
 	float destino;
 
@@ -17,8 +16,8 @@ public class TweenAlpha : MonoBehaviour {
 	}
 
 	void Update () {
-		float paso = duration > 0 ? Time.deltaTime / duration : 1;
-		value = value < destino ? Math.Min(destino, value + paso) : Math.Max(destino, value - paso);
+		// The fade takes one second.
+		value = value < destino ? Math.Min(destino, value + Time.deltaTime) : Math.Max(destino, value - Time.deltaTime);
 	}
 }
 
