@@ -46,6 +46,10 @@ public class JuegoTests {
 		return e.especial.activeSelf ? e.especial.GetComponent<UILabel>().text : null;
 	}
 
+	static string tarjeta (Escena e) {
+		return e.division.GetComponent<UILabel>().text;
+	}
+
 	static string fondo (Escena e) {
 		return e.guion.contFondo.GetComponent<controladorFondos>().fondos.SingleOrDefault(f => f.activeSelf)?.name;
 	}
@@ -104,10 +108,10 @@ public class JuegoTests {
 	[InlineData("", "capítulo I", " 7 días antes de morir")]
 	[InlineData("idioma=ES", "capítulo I", " 7 días antes de morir")]
 	[InlineData("idioma=EN", "chapter I", " 7 days before dying")]
-	public void el_idioma_sale_de_la_preferencia (string preferencias, string tarjeta, string primeraLinea) {
+	public void el_idioma_sale_de_la_preferencia (string preferencias, string titulo, string primeraLinea) {
 		Escena e = sesion(preferencias);
 		e.jugar();
-		Assert.Equal(tarjeta, e.division.GetComponent<UILabel>().text);
+		Assert.Equal(titulo, tarjeta(e));
 		avanzar(e, 1);
 		Assert.Equal(primeraLinea, especial(e));
 	}
@@ -119,7 +123,7 @@ public class JuegoTests {
 		Assert.Equal(1, PlayerPrefs.GetInt("capitulo", -1));
 		Assert.Equal(1, PlayerPrefs.GetInt("escena", -1));
 		Assert.Equal(0, PlayerPrefs.GetInt("amor", -1) + PlayerPrefs.GetInt("familia", -1) + PlayerPrefs.GetInt("trabajo", -1));
-		Assert.Equal("capítulo I", e.division.GetComponent<UILabel>().text);
+		Assert.Equal("capítulo I", tarjeta(e));
 		Motor.cuadro(1);
 		Assert.Equal(1, alfa(e.pJuego));
 		Assert.Equal(0, alfa(e.pIntro));
@@ -150,7 +154,7 @@ public class JuegoTests {
 		Assert.Null(fondo(e));
 		Assert.False(e.caja.activeSelf);
 		avanzar(e, 1);
-		Assert.Equal("capítulo II", e.division.GetComponent<UILabel>().text);
+		Assert.Equal("capítulo II", tarjeta(e));
 		Assert.False(fuente(e).isPlaying);
 		avanzar(e, 1);
 		Assert.Equal(scriptTextos.textos[33], especial(e));
@@ -190,7 +194,7 @@ public class JuegoTests {
 	public void continuar_desde_la_escena_0_empieza_el_capitulo_guardado () {
 		Escena e = sesion("capitulo=2\nescena=0");
 		e.continuar();
-		Assert.Equal("capítulo II", e.division.GetComponent<UILabel>().text);
+		Assert.Equal("capítulo II", tarjeta(e));
 		Assert.Equal(1, PlayerPrefs.GetInt("escena", -1));
 	}
 
@@ -227,7 +231,7 @@ public class JuegoTests {
 		Escena e = sesion("capitulo=7\nescena=118");
 		e.continuar();
 		avanzar(e, 1);
-		Assert.Equal("capítulo VIII", e.division.GetComponent<UILabel>().text);
+		Assert.Equal("capítulo VIII", tarjeta(e));
 		Motor.cuadro(250);
 		Assert.Equal(8, PlayerPrefs.GetInt("capitulo", 0));
 		Assert.Equal(1, PlayerPrefs.GetInt("escena", 0));
@@ -260,7 +264,7 @@ public class JuegoTests {
 		Assert.Null(especial(e));
 		e.jugar();
 		Assert.False(e.agradecimiento.activeSelf);
-		Assert.Equal("capítulo I", e.division.GetComponent<UILabel>().text);
+		Assert.Equal("capítulo I", tarjeta(e));
 	}
 
 	[Fact]
@@ -333,7 +337,7 @@ public class JuegoTests {
 		Assert.True(personaje(e, "aisa").transform.position.x < 0);
 		Assert.True(personaje(e, "jefe").transform.position.x > 0);
 		avanzar(e, 3);
-		Assert.Equal("capítulo IV", e.division.GetComponent<UILabel>().text);
+		Assert.Equal("capítulo IV", tarjeta(e));
 		Assert.Null(estado(personaje(e, "aisa")));
 		Assert.Null(estado(personaje(e, "jefe")));
 	}
