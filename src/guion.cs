@@ -146,7 +146,10 @@ public class guion : MonoBehaviour {
         amor = PlayerPrefs.GetInt("amor", 0);
         familia = PlayerPrefs.GetInt("familia", 0);
         trabajo = PlayerPrefs.GetInt("trabajo", 0);
-		escena -= 1;
+		if(escena != 100 && escena != 1000 && escena != 10000)
+        {
+			escena -= 1;
+		}
 		if(escena <= 0)
         {
 			escena = 0;

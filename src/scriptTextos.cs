@@ -475,7 +475,7 @@ public class scriptTextos : MonoBehaviour {
 	" If i died today, i’m sure she’ll die of grief too",
 
 	" 5 days before dying",
-	" Gotta go to work tomorrow...",
+	" Gotta go to work today...",
 	" I work in one of the top retail brands, i’m a fashion designer",
 	" I remember when i graduated, my mother was so happy, i’m the first professional on my family",
 	" My career is everything to me",
@@ -501,7 +501,7 @@ public class scriptTextos : MonoBehaviour {
 
 	" One of the motives i was so into the job...",
 	" ...was because i was saving money to buy a ring",
-	" I wanted to ask Afer to marryQuería pedirle a Afita que nos casemos por religioso",
+	" I wanted to ask Afer to marry me in church",
 	" Tha’s ironic! I worked hard thinking of her and ended up pushing her away",
 
 	" Hey you two, you come in late and dare start chatting",
@@ -741,7 +741,7 @@ public class scriptTextos : MonoBehaviour {
 	" Maybe...you",
 	" ???",
 
-	" recuerdas el anillo que querías comprar",
+	" Remember the ring you wanted to buy?",
 	" What? Did you buy it?",
 	" No… i went today to see it and it was bought already",
 	" When i asked who bought it",

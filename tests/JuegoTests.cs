@@ -199,6 +199,13 @@ public class JuegoTests {
 	}
 
 	[Fact]
+	public void continuar_justo_despues_de_elegir_sigue_la_rama () {
+		Escena e = sesion("capitulo=4\nescena=100");
+		e.continuar();
+		Assert.Equal("casamama", fondo(e));
+	}
+
+	[Fact]
 	public void el_celular_vibra_y_suena () {
 		Escena e = sesion();
 		e.jugar();
